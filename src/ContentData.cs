@@ -14,10 +14,10 @@ namespace BelteDor
         /// <summary>
         /// Takes the wattage first and the name second, the reverse of the property order.
         /// </summary>
-        public ContentData(int n, string t)
+        public ContentData(int watts, string name)
         {
-            Name = t;
-            Watts = n;
+            Name = name;
+            Watts = watts;
         }
     }
 }
